@@ -1,8 +1,13 @@
 using System;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Xml.Linq;
 using MeldaZa.CoreAssets.GUI.SharedResources.CustomCursors;
+using MeldaZa.CoreAssets.GUI.SharedResources.Graphics.CaltaVan.Reporter;
+using MeldaZa.CoreAssets.GUI.SharedResources.Graphics.Mats.Reporter;
+using MeldaZa.CoreAssets.GUI.SharedResources.Graphics.Slab.Reporter;
 using MeldaZa.CoreAssets.GUI.SharedResources.Icons.CaltaVan;
 using MeldaZa.CoreAssets.GUI.SharedResources.Icons.CaltaVan.Diagrams2D3D;
 using MeldaZa.CoreAssets.GUI.SharedResources.Icons.Tools;
@@ -36,6 +41,22 @@ namespace MeldaZa.CoreAssets.Tests
 
             Assert.NotEmpty(cursors);
             Assert.All(cursors, property => Assert.Equal(new byte[] { 0, 0, 2, 0 }, ((byte[])property.GetValue(null)).Take(4)));
+        }
+
+        [Fact]
+        public void EveryLogoPropertyOpensAnSvgStream()
+        {
+            PropertyInfo[] logos = PropertiesOf<Stream>(typeof(MatsReporterGraphics), typeof(ColumnReporterGraphics), typeof(SlabReporterGraphics));
+
+            Assert.NotEmpty(logos);
+            Assert.All(logos, property =>
+            {
+                using (Stream stream = (Stream)property.GetValue(null))
+                {
+                    Assert.NotNull(stream);
+                    Assert.Equal("svg", XDocument.Load(stream).Root.Name.LocalName);
+                }
+            });
         }
     }
 }
