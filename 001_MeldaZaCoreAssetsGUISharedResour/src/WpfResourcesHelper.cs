@@ -50,9 +50,9 @@ namespace MeldaZa.CoreAssets.GUI.SharedResources
                 return null;
             }
 
-            // Removing the root namespace leaves a leading dot, which is stripped below so the
-            // path does not begin with a slash.
-            string notRootNamespace = nameSpace.Replace(rootNamespace, string.Empty);
+            // Removing the root namespace from the front leaves a leading dot, which is stripped
+            // below so the path does not begin with a slash.
+            string notRootNamespace = nameSpace.StartsWith(rootNamespace, StringComparison.Ordinal) ? nameSpace.Substring(rootNamespace.Length) : nameSpace;
 
             if (notRootNamespace.StartsWith(".", StringComparison.Ordinal))
             {
