@@ -8,10 +8,6 @@ namespace MeldaZa.CoreAssets.GUI.SharedResources
     using System.Windows.Input;
     using System.Windows.Media;
     using System.Windows.Media.Imaging;
-    using Image = System.Windows.Controls.Image;
-    using BitmapImage = System.Windows.Media.Imaging.BitmapImage;
-    using CornerRadius = System.Windows.CornerRadius;
-    using Style = System.Windows.Style;
 
     public class ResourcesHelper : IResourcesHelper
     {
@@ -23,7 +19,7 @@ namespace MeldaZa.CoreAssets.GUI.SharedResources
         /// </summary>
         public ResourcesHelper()
         {
-            if (!this.TryFindResource<double>("MinDefinitionGridColumnWidth", out this.minDefinitionGridColumnWidth))
+            if (!this.TryFindResource<double>(ResourcesKeys.MinDefinitionGridColumnWidth, out this.minDefinitionGridColumnWidth))
             {
                 this.minDefinitionGridColumnWidth = 80;
             }
