@@ -12,7 +12,7 @@ namespace MeldaZa.CoreAssets.GUI.SharedResources
     /// </summary>
     public static class DefaultColorsHelper
     {
-        private static readonly List<Color> AllColors = MyCreateColors();
+        private static readonly List<Color> AllColors = CreateColors();
 
         public static int Count => AllColors.Count;
 
@@ -43,17 +43,17 @@ namespace MeldaZa.CoreAssets.GUI.SharedResources
             return AllColors.Take(number).ToList();
         }
 
-        private static List<Color> MyCreateColors()
+        private static List<Color> CreateColors()
         {
             List<Color> result = new List<Color>();
-            result.AddRange(MyCreateFirstPriorityColors());
-            result.AddRange(MyCreateStandardColors());
+            result.AddRange(CreateFirstPriorityColors());
+            result.AddRange(CreateStandardColors());
             // Distinct keeps first occurrences, so the priority colours stay at the front. Named
             // colours that share a value, such as Cyan and Aqua, appear only once.
             return result.Distinct().ToList();
         }
 
-        private static IEnumerable<Color> MyCreateFirstPriorityColors()
+        private static IEnumerable<Color> CreateFirstPriorityColors()
         {
             return new List<Color>
             {
@@ -74,7 +74,7 @@ namespace MeldaZa.CoreAssets.GUI.SharedResources
             };
         }
 
-        private static IEnumerable<Color> MyCreateStandardColors()
+        private static IEnumerable<Color> CreateStandardColors()
         {
             return typeof(Colors)
                 .GetProperties()
