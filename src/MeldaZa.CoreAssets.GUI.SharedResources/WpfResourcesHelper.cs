@@ -3,7 +3,6 @@ namespace MeldaZa.CoreAssets.GUI.SharedResources
     using System;
     using System.Collections.Concurrent;
     using System.IO;
-    using System.Reflection;
     using System.Windows;
     using System.Windows.Controls;
     using System.Windows.Input;
@@ -43,7 +42,7 @@ namespace MeldaZa.CoreAssets.GUI.SharedResources
 
             string nameSpace = type.Namespace;
 
-            string rootNamespace = rootType?.Namespace ?? string.Empty;
+            string rootNamespace = rootType.Namespace ?? string.Empty;
 
             if (string.IsNullOrWhiteSpace(nameSpace))
             {
@@ -75,10 +74,7 @@ namespace MeldaZa.CoreAssets.GUI.SharedResources
 
             string localPath = GetLocalPath(type, rootType, name);
 
-            Assembly assembly = type.Assembly;
-
-            Uri uri = new Uri("pack://application:,,,/" + assembly.GetName().Name + ";component/" + localPath, UriKind.RelativeOrAbsolute);
-            return uri;
+            return new Uri("pack://application:,,,/" + type.Assembly.GetName().Name + ";component/" + localPath, UriKind.RelativeOrAbsolute);
         }
 
         /// <summary>
